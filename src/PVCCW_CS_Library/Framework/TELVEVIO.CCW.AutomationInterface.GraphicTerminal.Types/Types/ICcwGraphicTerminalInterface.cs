@@ -274,6 +274,13 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
     }
 
     /// <summary>
+    /// IGraphicTerminalIngredient interface represents an Ingredient of a Recipe inside the GraphicTerminalRecipeManager
+    /// </summary>
+    public interface IGraphicTerminalIngredient : IGraphicTerminalTypeBase
+    {
+    }
+
+    /// <summary>
     /// IGraphicTerminalRecipe interface provides methods to manage Recipe inside the GraphicTerminalRecipeManager
     /// </summary>
     public interface IGraphicTerminalRecipe : IGraphicTerminalTypeBase
@@ -312,6 +319,13 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
     }
 
     /// <summary>
+    /// IGraphicTerminalExternalTag interface represents an External tag of the project
+    /// </summary>
+    public interface IGraphicTerminalExternalTag : IGraphicTerminalTypeBase
+    {
+    }
+
+    /// <summary>
     /// IGraphicTerminalExternalTagManager interface provides methods to manage the External tags of the project
     /// </summary>
     public interface IGraphicTerminalExternalTagManager : IGraphicTerminalTypeBase
@@ -328,6 +342,13 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
         /// <param name="tag">IGraphicTerminalExternalTag of the tag to be deleted</param>
         /// <returns>true if the ExternalTag is deleted successfully. Otherwise false.</returns>
         bool DeleteExternalTag(IGraphicTerminalExternalTag tag);
+    }
+
+    /// <summary>
+    /// IGraphicTerminalMemoryTag interface represents a Memory tag of the project
+    /// </summary>
+    public interface IGraphicTerminalMemoryTag : IGraphicTerminalTypeBase
+    {
     }
 
     /// <summary>
@@ -369,6 +390,13 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
     }
 
     /// <summary>
+    /// IGraphicTerminalAlarm interface represents an Alarm of the project
+    /// </summary>
+    public interface IGraphicTerminalAlarm : IGraphicTerminalTypeBase
+    {
+    }
+
+    /// <summary>
     /// IGraphicTerminalAlarmManager interface provides methods to manage the Alarms collection of the project
     /// </summary>
     public interface IGraphicTerminalAlarmManager : IGraphicTerminalTypeBase
@@ -404,6 +432,13 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
         /// <param name="screen">IGraphicTerminalScreen reference of the screen to be deleted</param>
         /// <returns>true if the screen is deleted successfully. Otherwise false.</returns>
         bool DeleteScreen(IGraphicTerminalScreen screen);
+    }
+
+    /// <summary>
+    /// IGraphicTerminalUser interface represents a User of the project
+    /// </summary>
+    public interface IGraphicTerminalUser : IGraphicTerminalTypeBase
+    {
     }
 
     /// <summary>
