@@ -1,5 +1,6 @@
 // Stand-in for the CCW workbench: a plain solution that lets the automation interface run without the host program.
 using System.Collections.Generic;
+using System.Linq;
 using TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types.DeviceInfo;
 using TELVEVIO.CCW.AutomationInterface.Types;
 using TELVEVIO.CCW.AutomationInterface.Types.DeviceInfo;
@@ -47,7 +48,7 @@ namespace CcwWorkbench
         public ICcwProject CreateCcwProject(IDeviceData deviceData)
         {
             var graphicTerminalData = deviceData as IGraphicTerminalData;
-            if (graphicTerminalData == null || !catalog.Contains(graphicTerminalData))
+            if (graphicTerminalData == null || !catalog.GetDeviceDetailsOfType<IGraphicTerminalData>().Contains(graphicTerminalData))
             {
                 return null;
             }

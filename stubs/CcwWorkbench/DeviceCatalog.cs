@@ -30,15 +30,5 @@ namespace CcwWorkbench
         {
             return devices.OfType<T>();
         }
-
-        /// <summary>
-        /// Tells whether the catalog holds the provided device data.
-        /// </summary>
-        /// <param name="deviceData">Device data to look for.</param>
-        /// <returns>True if the catalog holds the device data. Otherwise false.</returns>
-        public bool Contains(IDeviceData deviceData)
-        {
-            return devices.Contains(deviceData);
-        }
     }
 }
