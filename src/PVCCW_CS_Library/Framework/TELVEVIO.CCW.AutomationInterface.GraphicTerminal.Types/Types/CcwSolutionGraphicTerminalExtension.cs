@@ -45,14 +45,14 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
             {
                 throw new ArgumentNullException("catalogId", "Catalog Identifier can not be null.");
             }
-            var graphicTermnalData = solution.DeviceCatalogProvider.GetDeviceDetailsOfType<IGraphicTerminalData>()
+            var graphicTerminalData = solution.DeviceCatalogProvider.GetDeviceDetailsOfType<IGraphicTerminalData>()
                 .FirstOrDefault(d => string.Equals(d.CatalogId, catalogId, StringComparison.OrdinalIgnoreCase));
-            if (graphicTermnalData == null)
+            if (graphicTerminalData == null)
             {
                 throw new ArgumentException("Wrong Graphic Terminal Catalog Id:" + catalogId);
             }
 
-            return CreateGraphicTerminalProject(solution, graphicTermnalData);
+            return CreateGraphicTerminalProject(solution, graphicTerminalData);
         }
 
         /// <summary>
