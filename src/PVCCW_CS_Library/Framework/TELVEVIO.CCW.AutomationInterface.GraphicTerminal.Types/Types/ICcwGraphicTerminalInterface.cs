@@ -176,7 +176,7 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
     public interface IGraphicTerminalScreen : IGraphicTerminalTypeBase
     {
         /// <summary>
-        /// Creates PanelDevice of a specified type inside the DM542 Controller.
+        /// Creates PanelDevice of a specified type inside the Screen.
         /// IGraphicTerminalTypeBase reference object is refreshed after adding PanelDevice.
         /// </summary>
         /// <param name="devType">The valid device type of the panel Controller device to be created</param>
@@ -184,7 +184,7 @@ namespace TELVEVIO.CCW.AutomationInterface.GraphicTerminal.Types
         IGraphicTerminalPanelDevice CreatePanelDevice(EnumPanelDeviceType devType);
 
         /// <summary>
-        /// Deletes a specific panel device from the DM542 Controller
+        /// Deletes a specific panel device from the Screen.
         /// IGraphicTerminalTypeBase reference object is refreshed after deleting PanelDevice.
         /// </summary>
         /// <param name="panelDevice">specify the panel device to be deleted</param>
